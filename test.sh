@@ -11,6 +11,7 @@ for i in {1..60}; do c=$(curl -so /dev/null -w %{http_code} $u/); [[ $c = 000 ||
 p=0 f=0
 t() { if eval "$1"; then p=$((p+1)); else f=$((f+1)); echo "FAIL: $1"; fi; }
 post() { curl -so /dev/null -w '%{http_code} %{redirect_url}' -F Id=3 -F FileName=File3 "$@" $u/Home/UpdateFile; }
+t '[ "$(curl -s $u/ | grep -oE ">File[0-9]+<|file\" name=\"Data")" = "$(printf ">File%s<\nfile\" name=\"Data\n" {1..10})" ]'
 e='Uploaded file should not be empty!'
 t '[ "$(post -F Data=@README.md)" = "302 http://$u/" ] && ! grep -q "$e" $log'
 t '[ "$(post)" = "302 http://$u/" ] && grep -q "$e" $log'

@@ -1,0 +1,2 @@
+<%@ Control Inherits="System.Web.Mvc.ViewUserControl" %>
+<input type="file" name="<%: ViewData.TemplateInfo.HtmlFieldPrefix %>" />
