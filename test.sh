@@ -15,6 +15,6 @@ t '[ "$(curl -s $u/ | grep -oE ">File[0-9]+<|file\" name=\"Data")" = "$(printf "
 e='Uploaded file should not be empty!'
 t '[ "$(post -F Data=@README.md)" = "302 http://$u/" ] && ! grep -q "$e" $log'
 t '[ "$(post)" = "302 http://$u/" ] && grep -q "$e" $log'
-kill $m $n
+kill $m $n; rm $log
 echo "$p passed, $f failed"
 [ $f = 0 ]
